@@ -1,0 +1,1 @@
+CREATE TABLE user_info (Id integer PRIMARY KEY AUTOINCREMENT, username text, fname text, lname text, password text, email text, age int, gender text, subject text, detail_info_id int, partner_pref_id int, image blob);
