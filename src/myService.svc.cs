@@ -6,7 +6,7 @@ using WcfService1;
 
 namespace WcfService1
 {
-    public class myService : ImyService
+    public class myService : ImyService, System.IDisposable
     {
         private Database1Entities db = new Database1Entities();
         public int addRegistrationObject(Registration_object received_JSON_obj)
@@ -15,9 +15,10 @@ namespace WcfService1
             newUser.username = received_JSON_obj.userName;
             newUser.fname = received_JSON_obj.fname;
             newUser.lname = received_JSON_obj.lname;
-            newUser.age = int.Parse(received_JSON_obj.age);
+            newUser.age = received_JSON_obj.age == null ? (int?)null : int.Parse(received_JSON_obj.age);
             newUser.gender = received_JSON_obj.gender;
-            newUser.fname = received_JSON_obj.fname;
+            newUser.password = received_JSON_obj.password;
+            newUser.email = received_JSON_obj.email;
             newUser.subject = received_JSON_obj.description;
             
             db.user_info.Add(newUser);
@@ -53,6 +54,11 @@ namespace WcfService1
                 finalList.Add(tmpInfo);
             }
             return finalList;
+        }
+
+        public void Dispose()
+        {
+            db.Dispose();
         }
     }
 }
