@@ -49,7 +49,6 @@ namespace WcfService1
                 tmpInfo.lname = myUser.lname;
                 tmpInfo.age = myUser.age;
                 tmpInfo.gender = myUser.gender;
-                tmpInfo.fname = myUser.fname;
                 tmpInfo.subject = myUser.subject;
                 finalList.Add(tmpInfo);
             }
