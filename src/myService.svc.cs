@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using WcfService1;
 
 namespace WcfService1
 {
